@@ -87,20 +87,19 @@ namespace PrimaryMagicBrush
             Rectangle rect = new Rectangle(PForm.ImageLocation, PForm.ImageSize);
             if (copy)
             {
-                using (Bitmap bmp = new Bitmap(rect.Width, rect.Height))
-                using (MemoryStream stream = new MemoryStream())
+                // クリップボードが参照したまま持つことがあるので、bmpとstreamは破棄しない
+                Bitmap bmp = new Bitmap(rect.Width, rect.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
                 {
-                    using (Graphics g = Graphics.FromImage(bmp))
-                    {
-                        g.DrawImage(BaseBmp, new Rectangle(Point.Empty, rect.Size), rect, GraphicsUnit.Pixel);
-                    }
-                    // Bitmapを返さないクリップボードもあるので、PNGのストリームも入れておく
-                    bmp.Save(stream, ImageFormat.Png);
-                    DataObject data = new DataObject();
-                    data.SetImage(bmp);
-                    data.SetData("PNG", false, stream);
-                    Clipboard.SetDataObject(data, true);
+                    g.DrawImage(BaseBmp, new Rectangle(Point.Empty, rect.Size), rect, GraphicsUnit.Pixel);
                 }
+                // Bitmapを返さないクリップボードもあるので、PNGのストリームも入れておく
+                MemoryStream stream = new MemoryStream();
+                bmp.Save(stream, ImageFormat.Png);
+                DataObject data = new DataObject();
+                data.SetImage(bmp);
+                data.SetData("PNG", false, stream);
+                Clipboard.SetDataObject(data, true);
                 PastePoint = rect.Location;
                 MForm.CanPaste = true;
                 if (cut)
@@ -129,7 +128,6 @@ namespace PrimaryMagicBrush
             }
             if (image == null) { return; }
             Bitmap bmp = new Bitmap(image);
-            image.Dispose();
             Utility.ChangeTransColor(bmp);
             PForm.ResetGraphicImage(ref bmp, PastePoint);
             MForm.IsEnableTool = false;
