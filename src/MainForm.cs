@@ -196,11 +196,8 @@ namespace PrimaryMagicBrush
                 }
                 AddHistory();
             }
-            PForm.Hide();
-            BForm.Hide();
-            PForm.SetNow = false;
+            PositioningFormHide();
             PForm.DrawCancel = false;
-            MForm.IsEnableTool = true;
             Invalidate();
         }
 
