@@ -254,8 +254,8 @@ namespace PrimaryMagicBrush
                     if (Utility.FloodFill(BaseBmp, e.Location, MForm.LeftDrawPen.Color)) { AddHistory(); }
                     break;
                 case DrawingMode.Text:
-                    PForm.TextBoxText = string.Empty;
                     PForm.SetTextImage(e.Location, MForm.TextFont, MForm.LeftDrawPen.Color, false);
+                    PForm.TextBoxText = string.Empty;
                     break;
                 case DrawingMode.Dropper:
                     MForm.SetSelectColor(BaseBmp.GetPixel(e.X, e.Y));

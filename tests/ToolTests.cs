@@ -183,6 +183,22 @@ namespace PrimaryMagicBrush.Tests
         }
 
         [Fact]
+        public void Text_AfterAColourChange_OpensAnEmptyFrame()
+        {
+            using (var app = new AppDriver())
+            {
+                app.Click("TextToolStripButton");
+                app.Press(100, 100);
+                app.Frame.TextBoxText = "Hi there";
+                app.Activated();
+                app.ClickTile("BlueTile");
+                app.Press(300, 300);
+                Assert.True(app.Frame.Visible && app.Frame.IsShowText);
+                Assert.Equal(string.Empty, app.Frame.TextBoxText);
+            }
+        }
+
+        [Fact]
         public void Dropper_TakesTheColourUnderTheClick()
         {
             using (var app = new AppDriver())
