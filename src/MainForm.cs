@@ -112,10 +112,7 @@ namespace PrimaryMagicBrush
                     AddHistory();
                 }
             }
-            PForm.Hide();
-            BForm.Hide();
-            PForm.IsEreaSelect = false;
-            MForm.EnabledCutCopy(false);
+            PositioningFormHide();
             Invalidate();
         }
 
