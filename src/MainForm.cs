@@ -125,6 +125,7 @@ namespace PrimaryMagicBrush
             }
             if (image == null) { return; }
             Bitmap bmp = new Bitmap(image);
+            image.Dispose();
             Utility.ChangeTransColor(bmp);
             PForm.ResetGraphicImage(ref bmp, PastePoint);
             MForm.IsEnableTool = false;

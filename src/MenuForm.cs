@@ -436,7 +436,9 @@ namespace PrimaryMagicBrush
         {
             if (e.Index == -1) { return; }
             ComboBox cmb = (ComboBox)sender;
-            e.Graphics.DrawString(cmb.Items[e.Index].ToString(), new Font(cmb.Items[e.Index].ToString(), 12), new SolidBrush(Color.Black), e.Bounds.X, e.Bounds.Y);
+            using (Font font = new Font(cmb.Items[e.Index].ToString(), 12)) {
+                e.Graphics.DrawString(cmb.Items[e.Index].ToString(), font, Brushes.Black, e.Bounds.X, e.Bounds.Y);
+            }
         }
 
         #endregion
